@@ -98,7 +98,7 @@ namespace spindbottle
             if (btn2.Content.Equals(btn1.Content) == true && btn2.Content.Equals(btn3.Content) == true
                || btn2.Content.Equals(btn5.Content) == true && btn2.Content.Equals(btn8.Content) == true)
             {
-                statustxb.Text = "Palyer " + btn2.Content + " wins";
+                statustxb.Text = "Player " + btn2.Content + " wins";
 
                 if (btn2.Content.Equals(btn1.Content) && btn2.Content.Equals(btn3.Content))
                 {

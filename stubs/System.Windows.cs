@@ -19,13 +19,10 @@ namespace System.Windows
     {
         public Thickness(double uniformLength)
         {
-            Left = Top = Right = Bottom = uniformLength;
+            Left = uniformLength;
         }
 
         public double Left { get; }
-        public double Top { get; }
-        public double Right { get; }
-        public double Bottom { get; }
     }
 
     public class FrameworkElement
